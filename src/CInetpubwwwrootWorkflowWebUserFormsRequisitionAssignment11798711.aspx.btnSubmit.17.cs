@@ -9,7 +9,6 @@ namespace MIBERA
     using System.Workflow.Activities.Rules;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Design;
     using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.Runtime;
     using System.Workflow.Runtime.Hosting;
