@@ -43,14 +43,14 @@ for (int shown = 0; ; )
         return;
     }
     // What the instance waits for, by the command that delivers it.
-    var waiting = new Dictionary<string, (Activity Activity, IComparable Queue)>();
+    var waiting = new Dictionary<string, (Activity Activity, IComparable Queue)>(StringComparer.OrdinalIgnoreCase);
     foreach (WorkflowQueueInfo queue in instance.GetWorkflowQueueData())
     {
         Activity activity = ((CompositeActivity)instance.GetWorkflowDefinition()).GetActivityByName(queue.SubscribedActivityNames[0]);
-        waiting[activity is DocumentActionActivity action ? action.ActionTitle.ToLowerInvariant() : "timeout"] = (activity, queue.QueueName);
+        waiting[activity is DocumentActionActivity action ? action.ActionTitle : "timeout"] = (activity, queue.QueueName);
     }
     Console.WriteLine("Waiting for: " + string.Join(", ", waiting.Select(w => w.Value.Activity is DelayActivity delay ? $"timeout after {delay.TimeoutDuration}" : w.Key)));
-    string command = Console.ReadLine()?.Trim().ToLowerInvariant();
+    string command = Console.ReadLine()?.Trim();
     if (command == null)
         return;
     if (!waiting.TryGetValue(command, out var chosen))

@@ -88,7 +88,7 @@ public class RouteTests
     {
         string[] output = Run($"{SectionHead} {Requester}", "timeout", "bogus", "approve");
 
-        Assert.Contains("Not waiting for 'timeout': type one of approve, reject.", output);
+        Assert.Contains("Not waiting for 'timeout': type one of Approve, Reject.", output);
         Assert.Contains(output, line => line.StartsWith("Not waiting for 'bogus'"));
         Assert.Equal(new[] { "RKING", "DFLETCHER" }, Assigned(output));
     }
