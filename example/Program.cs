@@ -19,10 +19,15 @@ exchange.AddService(documents);
 string ended = null;
 runtime.WorkflowCompleted += (sender, e) => ended = "Completed";
 runtime.WorkflowTerminated += (sender, e) => ended = "Terminated: " + e.Exception.Message;
+if (args.Length == 0)
+{
+    Console.Error.WriteLine("Usage: RequisitionHost INITIATOR [FIELD=VALUE ...]");
+    return;
+}
 
 var document = new Document();
 foreach (string field in args.Skip(1))
-    document.Form[field.Split('=')[0]] = field.Substring(field.IndexOf('=') + 1);
+    document.Form[field.Split('=')[0]] = field.Split('=', 2).ElementAtOrDefault(1) ?? "";
 Guid id = Guid.NewGuid();
 WorkflowInstance instance = runtime.CreateWorkflow(typeof(MyWorkflow), new Dictionary<string, object>
 {

@@ -100,5 +100,17 @@ public class RouteTests
         string[] output = Run($"{SectionHead} {Requester} ctrlRequisitionTypeListValue=Factory", Enumerable.Repeat("approve", 4).ToArray());
 
         Assert.Equal("Terminated: The input string '' was not in a correct format.", output.Last());
+        // A field named without a value is empty, not its own name.
+        Assert.Equal(new[] { "", "JDOE" }, Assigned(Run("ctrlProcurmentSectionheadTBValue", "reject")));
+    }
+
+    [Fact]
+    public void WithNoInitiatorTheStartShowsItsUsage()
+    {
+        var error = new StringWriter();
+        Console.SetError(error);
+        start.Invoke(null, new object[] { new string[0] });
+
+        Assert.StartsWith("Usage: RequisitionHost INITIATOR", error.ToString());
     }
 }
