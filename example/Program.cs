@@ -9,6 +9,12 @@ using System.Workflow.ComponentModel;
 using System.Workflow.Runtime;
 using System.Workflow.Runtime.Hosting;
 
+if (args.Length == 0)
+{
+    Console.Error.WriteLine("Usage: RequisitionHost INITIATOR [FIELD=VALUE ...]");
+    return;
+}
+
 var runtime = new WorkflowRuntime();
 var scheduler = new ManualWorkflowSchedulerService();
 var exchange = new ExternalDataExchangeService();
@@ -19,11 +25,6 @@ exchange.AddService(documents);
 string ended = null;
 runtime.WorkflowCompleted += (sender, e) => ended = "Completed";
 runtime.WorkflowTerminated += (sender, e) => ended = "Terminated: " + e.Exception.Message;
-if (args.Length == 0)
-{
-    Console.Error.WriteLine("Usage: RequisitionHost INITIATOR [FIELD=VALUE ...]");
-    return;
-}
 
 var document = new Document();
 foreach (string field in args.Skip(1))
