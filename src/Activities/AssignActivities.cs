@@ -42,7 +42,7 @@ namespace MIBERA.Workflow.Activities
     /// <summary>Assigns to the user name bound to EmployeeUserName; an empty one leaves the assignment with no user.</summary>
     public class AutoAssignActivity : AssignActivity
     {
-        public static DependencyProperty EmployeeUserNameProperty = System.Workflow.ComponentModel.DependencyProperty.Register("EmployeeUserName", typeof(string), typeof(AutoAssignActivity));
+        public static DependencyProperty EmployeeUserNameProperty = DependencyProperty.Register("EmployeeUserName", typeof(string), typeof(AutoAssignActivity));
 
         public string EmployeeUserName
         {

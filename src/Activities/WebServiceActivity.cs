@@ -14,7 +14,7 @@ namespace MIBERA.Workflow.Activities
     {
         static readonly HttpClient client = new HttpClient();
 
-        public static DependencyProperty WebServiceResultProperty = System.Workflow.ComponentModel.DependencyProperty.Register("WebServiceResult", typeof(string), typeof(WebServiceActivity));
+        public static DependencyProperty WebServiceResultProperty = DependencyProperty.Register("WebServiceResult", typeof(string), typeof(WebServiceActivity));
 
         public string URL { get; set; }
 
